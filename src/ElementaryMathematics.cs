@@ -93,14 +93,14 @@ namespace ElementaryMathematics
         /// <param name="gokei">合計の数</param>
         /// <param name="sa">差</param>
         /// <param name="ooi">多い方</param>
-        /// <param name="sukunjai">少ない方</param>
+        /// <param name="sukunai">少ない方</param>
         public void 梨の数(int gokei, int sa,
-            out double ooi, out double sukunjai)
+            out double ooi, out double sukunai)
         {
             // Dividing by 2.0 keeps the half for an odd sum. For example, a sum of 10 and a
             // difference of 2 gives 6 and 4.
             ooi = (gokei + sa) / 2.0;
-            sukunjai = (gokei - sa) / 2.0;
+            sukunai = (gokei - sa) / 2.0;
         }
 
         /// <summary>
