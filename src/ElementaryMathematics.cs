@@ -61,7 +61,7 @@ namespace ElementaryMathematics
 
             // For example, 100 over 4 gives 100/5 = 20 by default, 100/3 when uekata is 2, and 25
             // when uekata is 3. Any uekata other than 2 or 3 behaves like the default.
-            kankaku = ((double)kyori) / ((double)(honsuu + x));
+            kankaku = kyori / (honsuu + x);
         }
 
         /// <summary>
@@ -115,11 +115,10 @@ namespace ElementaryMathematics
         public void 鮎の火振り漁(int wake1, int amari, int wake2, int husoku,
             out double ninzuu, out double hiki)
         {
-            int arima = amari + husoku;
             // The surplus plus the shortage, spread over the difference between the two shares,
             // gives the head count. For example, shares of 3 leaving 5 and shares of 5 short by 3
             // give 8/2 = 4 people and 17 fish.
-            ninzuu = (double)arima / (double)(wake2 - wake1);
+            ninzuu = (double)(amari + husoku) / (wake2 - wake1);
             hiki = ninzuu * wake1 + amari;
         }
 
@@ -178,8 +177,8 @@ namespace ElementaryMathematics
         {
             // Each rate is the percent of the job done per day. For example, 10 and 15 days give
             // 10 + 6.67, which finishes in 6 days.
-            usagiRate = 1.0 / ((double)usagi) * 100;
-            suzukiRate = 1.0 / ((double)suzuki) * 100;
+            usagiRate = 1.0 / usagi * 100;
+            suzukiRate = 1.0 / suzuki * 100;
             totalRate = usagiRate + suzukiRate;
             nissu = 1 / (totalRate / 100);
         }
