@@ -41,7 +41,7 @@ namespace ElementaryMathematics
         }
 
         /// <summary>
-        /// 【N**mおき】距離と本数から間隔を求める。
+        /// 【何メートルおき】距離と本数から間隔を求める。
         /// </summary>
         /// <param name="kyori">距離</param>
         /// <param name="honsuu">本数</param>
